@@ -5,7 +5,6 @@ namespace CADViewerX64Lib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D60BDDDF-C0A5-4C1E-AA9C-920F5E8E9338")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface _CADViewerX64 {
         
         [System.Runtime.InteropServices.DispIdAttribute(41)]
@@ -326,7 +325,6 @@ namespace CADViewerX64Lib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("9FDAEF1E-4737-45EE-BEB1-CEE9F77B7CD7")]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface _CADViewerX64Events {
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]

@@ -11,6 +11,76 @@ namespace CADViewerX64Lib
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CADViewerX64Class : _CADViewerX64, CADViewerX64, _CADViewerX64Events_Event
 	{
+		[DispId(41)]
+		public extern virtual int ViewState
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(41)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(41)]
+			set;
+		}
+
+		[DispId(52)]
+		public extern virtual int Skin
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(52)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(52)]
+			set;
+		}
+
+		[DispId(53)]
+		public extern virtual string FuncsHide
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(53)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(53)]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(57)]
+		public extern virtual string EnableMark
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(57)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(57)]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(-517)]
+		public extern virtual string Text
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(-517)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(-517)]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual event _CADViewerX64Events_OnFileOpenEventHandler OnFileOpen;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual event _CADViewerX64Events_OnFileProgressEventHandler OnFileProgress;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public extern virtual event _CADViewerX64Events_OnSelectBoxEventHandler OnSelectBox;
+
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		public extern virtual void AboutBox();

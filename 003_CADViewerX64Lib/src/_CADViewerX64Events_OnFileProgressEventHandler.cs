@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace CADViewerX64Lib
+{
+	[ComVisible(false)]
+	public delegate void _CADViewerX64Events_OnFileProgressEventHandler(int Percent, int ProgressPos);
+}
