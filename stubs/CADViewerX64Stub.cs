@@ -103,17 +103,22 @@ namespace CADViewerX64Lib.Stubs
         public int OpenFile(string FileName)
         {
             if (!File.Exists(FileName)) return Fail("File not found: " + FileName);
-            using (FileStream file = File.OpenRead(FileName))
+            try
             {
-                byte[] content = new byte[file.Length];
-                int position = 0;
-                do
+                using (FileStream file = File.OpenRead(FileName))
                 {
-                    position += file.Read(content, position, Math.Min(4096, content.Length - position));
-                    Raise(sink => sink.OnFileProgress(content.Length == 0 ? 100 : (int)(position * 100L / content.Length), position));
-                } while (position < content.Length);
-                drawing = content;
+                    byte[] content = new byte[file.Length];
+                    int position = 0;
+                    do
+                    {
+                        position += file.Read(content, position, Math.Min(4096, content.Length - position));
+                        Raise(sink => sink.OnFileProgress(content.Length == 0 ? 100 : (int)(position * 100L / content.Length), position));
+                    } while (position < content.Length);
+                    drawing = content;
+                }
             }
+            catch (IOException e) { return Fail(e.Message); }
+            catch (UnauthorizedAccessException e) { return Fail(e.Message); }
             drawingPath = FileName;
             Raise(sink => sink.OnFileOpen(FileName));
             return 1;
@@ -171,7 +176,7 @@ namespace CADViewerX64Lib.Stubs
         public int LayerMgr() { return Run(nameof(LayerMgr)); }
         public int SnapOption() { return Run(nameof(SnapOption)); }
         public int MarkEditText() { return Run(nameof(MarkEditText)); }
-        public void AboutBox() { Run(nameof(AboutBox)); }
+        public void AboutBox() { Commands.Add(nameof(AboutBox)); }
 
         public int SetUserInfo(string UserCode, string UserName) { userCode = UserCode; userName = UserName; return 1; }
         public int MarkSetName(string Name) { markName = Name; return 1; }

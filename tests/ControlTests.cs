@@ -81,6 +81,9 @@ public class ControlTests : IDisposable
         Assert.Equal("No drawing is open", control.GetErrorMsg());
         Assert.Equal(0, control.OpenFile(InFolder("missing.dwg")));
         Assert.Contains(InFolder("missing.dwg"), control.GetErrorMsg());
+        using (File.Open(drawing, FileMode.Open, FileAccess.Read, FileShare.None))
+            Assert.Equal(0, control.OpenFile(drawing));
+        Assert.Contains(drawing, control.GetErrorMsg());
 
         Assert.Equal(1, control.InitViewer(drawing, 1));
         Assert.Equal(new[] { "40% 4096", "81% 8192", "100% 10000", drawing }, events);
@@ -204,10 +207,9 @@ public class ControlTests : IDisposable
     public void ReportsErrorsAndAbout()
     {
         control.AboutBox();
-        Assert.Equal("AboutBox: no drawing is open", control.GetErrorMsg());
-        control.OpenFile(drawing);
-        control.AboutBox();
         Assert.Equal(new[] { "AboutBox" }, viewer.Commands);
+        Assert.Equal(0, control.MarkDelEnt());
+        Assert.Equal("No mark to delete", control.GetErrorMsg());
     }
 
     [Fact]

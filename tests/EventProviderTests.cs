@@ -24,6 +24,7 @@ public class EventProviderTests
         viewer.SelectBox();
         provider.OnFileOpen -= opened;
         provider.OnSelectBox -= selected;
+        provider.OnFileProgress -= null;
         viewer.OpenFile(drawing);
         provider.Dispose();
         viewer.OpenFile(drawing);

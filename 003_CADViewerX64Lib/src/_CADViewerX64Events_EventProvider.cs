@@ -43,19 +43,19 @@ namespace CADViewerX64Lib
 		public event _CADViewerX64Events_OnFileOpenEventHandler OnFileOpen
 		{
 			add { Advise(new _CADViewerX64Events_SinkHelper { m_OnFileOpenDelegate = value }); }
-			remove { Unadvise(sinkHelper => value.Equals(sinkHelper.m_OnFileOpenDelegate)); }
+			remove { Unadvise(sinkHelper => value != null && value.Equals(sinkHelper.m_OnFileOpenDelegate)); }
 		}
 
 		public event _CADViewerX64Events_OnFileProgressEventHandler OnFileProgress
 		{
 			add { Advise(new _CADViewerX64Events_SinkHelper { m_OnFileProgressDelegate = value }); }
-			remove { Unadvise(sinkHelper => value.Equals(sinkHelper.m_OnFileProgressDelegate)); }
+			remove { Unadvise(sinkHelper => value != null && value.Equals(sinkHelper.m_OnFileProgressDelegate)); }
 		}
 
 		public event _CADViewerX64Events_OnSelectBoxEventHandler OnSelectBox
 		{
 			add { Advise(new _CADViewerX64Events_SinkHelper { m_OnSelectBoxDelegate = value }); }
-			remove { Unadvise(sinkHelper => value.Equals(sinkHelper.m_OnSelectBoxDelegate)); }
+			remove { Unadvise(sinkHelper => value != null && value.Equals(sinkHelper.m_OnSelectBoxDelegate)); }
 		}
 
 		public void Dispose()
@@ -70,7 +70,13 @@ namespace CADViewerX64Lib
 
 		~_CADViewerX64Events_EventProvider()
 		{
-			Dispose();
+			try
+			{
+				Dispose();
+			}
+			catch (Exception)
+			{
+			}
 		}
 	}
 }
