@@ -15,29 +15,29 @@ namespace CADViewerX64Lib
 
 		public _CADViewerX64Events_OnSelectBoxEventHandler m_OnSelectBoxDelegate;
 
-		public void OnFileOpen(string a)
+		public void OnFileOpen(string DisplayString)
 		{
 			if (m_OnFileOpenDelegate != null)
 			{
-				m_OnFileOpenDelegate(a);
+				m_OnFileOpenDelegate(DisplayString);
 				return;
 			}
 		}
 
-		public void OnFileProgress(int a, int b)
+		public void OnFileProgress(int Percent, int ProgressPos)
 		{
 			if (m_OnFileProgressDelegate != null)
 			{
-				m_OnFileProgressDelegate(a, b);
+				m_OnFileProgressDelegate(Percent, ProgressPos);
 				return;
 			}
 		}
 
-		public void OnSelectBox(string a)
+		public void OnSelectBox(string BoxValue)
 		{
 			if (m_OnSelectBoxDelegate != null)
 			{
-				m_OnSelectBoxDelegate(a);
+				m_OnSelectBoxDelegate(BoxValue);
 				return;
 			}
 		}
