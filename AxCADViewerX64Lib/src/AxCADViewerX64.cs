@@ -119,27 +119,27 @@ namespace AxCADViewerX64Lib
         {
             add
             {
-                _CADViewerX64Events_OnFileOpenEventHandler _on_file_open_event_handler = _OnFileOpenEvent;
-                _CADViewerX64Events_OnFileOpenEventHandler _on_file_open_event_handler2;
+                _CADViewerX64Events_OnFileOpenEventHandler current = _OnFileOpenEvent;
+                _CADViewerX64Events_OnFileOpenEventHandler expected;
                 do
                 {
-                    _on_file_open_event_handler2 = _on_file_open_event_handler;
-                    _CADViewerX64Events_OnFileOpenEventHandler value2 = (_CADViewerX64Events_OnFileOpenEventHandler)System.Delegate.Combine(_on_file_open_event_handler2, value);
-                    _on_file_open_event_handler = System.Threading.Interlocked.CompareExchange(ref _OnFileOpenEvent, value2, _on_file_open_event_handler2);
+                    expected = current;
+                    _CADViewerX64Events_OnFileOpenEventHandler updated = (_CADViewerX64Events_OnFileOpenEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref _OnFileOpenEvent, updated, expected);
                 }
-                while (_on_file_open_event_handler != _on_file_open_event_handler2);
+                while (current != expected);
             }
             remove
             {
-                _CADViewerX64Events_OnFileOpenEventHandler _on_file_open_event_handler = _OnFileOpenEvent;
-                _CADViewerX64Events_OnFileOpenEventHandler _on_file_open_event_handler2;
+                _CADViewerX64Events_OnFileOpenEventHandler current = _OnFileOpenEvent;
+                _CADViewerX64Events_OnFileOpenEventHandler expected;
                 do
                 {
-                    _on_file_open_event_handler2 = _on_file_open_event_handler;
-                    _CADViewerX64Events_OnFileOpenEventHandler value2 = (_CADViewerX64Events_OnFileOpenEventHandler)System.Delegate.Remove(_on_file_open_event_handler2, value);
-                    _on_file_open_event_handler = System.Threading.Interlocked.CompareExchange(ref _OnFileOpenEvent, value2, _on_file_open_event_handler2);
+                    expected = current;
+                    _CADViewerX64Events_OnFileOpenEventHandler updated = (_CADViewerX64Events_OnFileOpenEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref _OnFileOpenEvent, updated, expected);
                 }
-                while (_on_file_open_event_handler != _on_file_open_event_handler2);
+                while (current != expected);
             }
         }
 
@@ -147,27 +147,27 @@ namespace AxCADViewerX64Lib
         {
             add
             {
-                _CADViewerX64Events_OnFileProgressEventHandler _on_file_progress_event_handler = _OnFileProgressEvent;
-                _CADViewerX64Events_OnFileProgressEventHandler _on_file_progress_event_handler2;
+                _CADViewerX64Events_OnFileProgressEventHandler current = _OnFileProgressEvent;
+                _CADViewerX64Events_OnFileProgressEventHandler expected;
                 do
                 {
-                    _on_file_progress_event_handler2 = _on_file_progress_event_handler;
-                    _CADViewerX64Events_OnFileProgressEventHandler value2 = (_CADViewerX64Events_OnFileProgressEventHandler)System.Delegate.Combine(_on_file_progress_event_handler2, value);
-                    _on_file_progress_event_handler = System.Threading.Interlocked.CompareExchange(ref _OnFileProgressEvent, value2, _on_file_progress_event_handler2);
+                    expected = current;
+                    _CADViewerX64Events_OnFileProgressEventHandler updated = (_CADViewerX64Events_OnFileProgressEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref _OnFileProgressEvent, updated, expected);
                 }
-                while (_on_file_progress_event_handler != _on_file_progress_event_handler2);
+                while (current != expected);
             }
             remove
             {
-                _CADViewerX64Events_OnFileProgressEventHandler _on_file_progress_event_handler = _OnFileProgressEvent;
-                _CADViewerX64Events_OnFileProgressEventHandler _on_file_progress_event_handler2;
+                _CADViewerX64Events_OnFileProgressEventHandler current = _OnFileProgressEvent;
+                _CADViewerX64Events_OnFileProgressEventHandler expected;
                 do
                 {
-                    _on_file_progress_event_handler2 = _on_file_progress_event_handler;
-                    _CADViewerX64Events_OnFileProgressEventHandler value2 = (_CADViewerX64Events_OnFileProgressEventHandler)System.Delegate.Remove(_on_file_progress_event_handler2, value);
-                    _on_file_progress_event_handler = System.Threading.Interlocked.CompareExchange(ref _OnFileProgressEvent, value2, _on_file_progress_event_handler2);
+                    expected = current;
+                    _CADViewerX64Events_OnFileProgressEventHandler updated = (_CADViewerX64Events_OnFileProgressEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref _OnFileProgressEvent, updated, expected);
                 }
-                while (_on_file_progress_event_handler != _on_file_progress_event_handler2);
+                while (current != expected);
             }
         }
 
@@ -175,27 +175,27 @@ namespace AxCADViewerX64Lib
         {
             add
             {
-                _CADViewerX64Events_OnSelectBoxEventHandler _on_select_box_event_handler = _OnSelectBoxEvent;
-                _CADViewerX64Events_OnSelectBoxEventHandler _on_select_box_event_handler2;
+                _CADViewerX64Events_OnSelectBoxEventHandler current = _OnSelectBoxEvent;
+                _CADViewerX64Events_OnSelectBoxEventHandler expected;
                 do
                 {
-                    _on_select_box_event_handler2 = _on_select_box_event_handler;
-                    _CADViewerX64Events_OnSelectBoxEventHandler value2 = (_CADViewerX64Events_OnSelectBoxEventHandler)System.Delegate.Combine(_on_select_box_event_handler2, value);
-                    _on_select_box_event_handler = System.Threading.Interlocked.CompareExchange(ref _OnSelectBoxEvent, value2, _on_select_box_event_handler2);
+                    expected = current;
+                    _CADViewerX64Events_OnSelectBoxEventHandler updated = (_CADViewerX64Events_OnSelectBoxEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref _OnSelectBoxEvent, updated, expected);
                 }
-                while (_on_select_box_event_handler != _on_select_box_event_handler2);
+                while (current != expected);
             }
             remove
             {
-                _CADViewerX64Events_OnSelectBoxEventHandler _on_select_box_event_handler = _OnSelectBoxEvent;
-                _CADViewerX64Events_OnSelectBoxEventHandler _on_select_box_event_handler2;
+                _CADViewerX64Events_OnSelectBoxEventHandler current = _OnSelectBoxEvent;
+                _CADViewerX64Events_OnSelectBoxEventHandler expected;
                 do
                 {
-                    _on_select_box_event_handler2 = _on_select_box_event_handler;
-                    _CADViewerX64Events_OnSelectBoxEventHandler value2 = (_CADViewerX64Events_OnSelectBoxEventHandler)System.Delegate.Remove(_on_select_box_event_handler2, value);
-                    _on_select_box_event_handler = System.Threading.Interlocked.CompareExchange(ref _OnSelectBoxEvent, value2, _on_select_box_event_handler2);
+                    expected = current;
+                    _CADViewerX64Events_OnSelectBoxEventHandler updated = (_CADViewerX64Events_OnSelectBoxEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref _OnSelectBoxEvent, updated, expected);
                 }
-                while (_on_select_box_event_handler != _on_select_box_event_handler2);
+                while (current != expected);
             }
         }
 
