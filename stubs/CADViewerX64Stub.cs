@@ -50,8 +50,7 @@ namespace CADViewerX64Lib.Stubs
             CADViewerX64Stub viewer = new CADViewerX64Stub();
             typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(control, viewer);
             typeof(AxCADViewerX64).GetMethod("AttachInterfaces", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, null);
-            int cookie;
-            viewer.Advise(new AxCADViewerX64EventMulticaster(control), out cookie);
+            viewer.Advise(new AxCADViewerX64EventMulticaster(control), out _);
             return viewer;
         }
 
